@@ -41,7 +41,7 @@ namespace SecuritySQLSentryCommon
             public static int AUDIT_SECURITY_GET_EMAIL_SUCCESS = 1851021; 
             public static int AUDIT_SECURITY_UPDATE_EMAIL_ATTEMPT = 1851022; 
             public static int AUDIT_SECURITY_UPDATE_EMAIL_FAIL = 1851023; 
-            public static int AUDIT_SECURITY_UPDATE_EMAIL_SUCCESS = 18510124; 
+            public static int AUDIT_SECURITY_UPDATE_EMAIL_SUCCESS = 1851024; 
         }
         #endregion
 
@@ -176,7 +176,7 @@ namespace SecuritySQLSentryCommon
             {"apertaWDE".ToLower(), "Web Data Entry"},
             {"apertaWB".ToLower(), "Web Balancer"},
             {"apertaWDCB".ToLower(), "Web DCB"},
-            {"apertaWSS".ToLower(), "Web Supervisor"},
+            {"apertaWSS".ToLower(), "Web Suspense"},
             {"apertaWC".ToLower(), "Web Capture"},
             {"apertaICR".ToLower(), "ICR"},
             {"apertaSDL".ToLower(), "Site Designer Lite"},

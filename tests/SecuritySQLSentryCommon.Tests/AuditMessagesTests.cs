@@ -1,3 +1,4 @@
+using System.Reflection;
 using SecuritySQLSentryCommon;
 using Xunit;
 
@@ -17,6 +18,23 @@ namespace SecuritySQLSentryCommon.Tests
         public void UnknownNameIsGivenBackAsItWas()
         {
             Assert.Equal("SomeApp", AuditMessages.GetAppDescriptionForAudit("SomeApp"));
+        }
+
+        [Fact]
+        public void WebSuspenseHasItsOwnDescription()
+        {
+            Assert.Equal("Web Suspense", AuditMessages.GetAppDescriptionForAudit(Constants.SupportedApplications.ApertaWSS));
+        }
+
+        [Fact]
+        public void SecurityCodesLieInTheirBlock()
+        {
+            int start = AuditMessages.ApertaSecurity.AUDIT_SECURITY_START;
+            foreach (FieldInfo field in typeof(AuditMessages.ApertaSecurity).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                int code = (int)field.GetValue(null);
+                Assert.True(code >= start && code < start + 10000, field.Name + " = " + code);
+            }
         }
     }
 }
