@@ -58,7 +58,7 @@ namespace SecuritySQLSentryCommon
             des.Mode = CipherMode.ECB;
 
             ICryptoTransform desEncrypt = des.CreateEncryptor();
-            byte[] buff = ASCIIEncoding.ASCII.GetBytes(plaintext);
+            byte[] buff = Encoding.UTF8.GetBytes(plaintext);
 
             return Convert.ToBase64String(desEncrypt.TransformFinalBlock(buff, 0, buff.Length));
         }
@@ -80,7 +80,7 @@ namespace SecuritySQLSentryCommon
             byte[] buff = Convert.FromBase64String(base64Text);
 
 
-            return ASCIIEncoding.ASCII.GetString(desDecrypt.TransformFinalBlock(buff, 0, buff.Length));
+            return Encoding.UTF8.GetString(desDecrypt.TransformFinalBlock(buff, 0, buff.Length));
         }
         #endregion
  
@@ -178,6 +178,8 @@ namespace SecuritySQLSentryCommon
             public WebAidpsRestrictionData()
             {
                 this.CentralSite = false;
+                this.worksources = new List<int>();
+                this.worksourceGroups = new List<int>();
             }
 
             public WebAidpsRestrictionData(int argSiteID, int argOrigin, string argEntityId = null)
@@ -410,7 +412,11 @@ namespace SecuritySQLSentryCommon
                 {
                     return false;
                 }
-                return this.accountName.Equals(argOther.AccountName) && (this.accountNumber == argOther.AccountNumber);
+                return string.Equals(this.accountName, argOther.AccountName) && (this.accountNumber == argOther.AccountNumber);
+            }
+            public override int GetHashCode()
+            {
+                return HashCode.Combine(this.accountName, this.accountNumber);
             }
             public override string ToString()
             {

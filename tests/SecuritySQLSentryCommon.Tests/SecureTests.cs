@@ -77,6 +77,7 @@ namespace SecuritySQLSentryCommon.Tests
         public void WebAidpsSummaryLeavesOutZeroEmptyAndNullParts()
         {
             Assert.Equal("", new Secure.WebAidpsRestrictionData(0, 0).ToString());
+            Assert.Equal("", new Secure.AidpsASDDisplayInfo().ASDInfo.ToString());
             Assert.Equal("Origin: 7", new Secure.WebAidpsRestrictionData(0, 7, "").ToString());
             var groupsOnly = new Secure.WebAidpsRestrictionData(0, 0);
             groupsOnly.WorksourceGroups.Add(9);
