@@ -326,7 +326,7 @@ namespace SecuritySQLSentryCommon
             /// </summary>
             public static string GetDefaultRole(string argApplication)
             {
-                string res = ""; ;
+                string res = "";
                 switch (argApplication)
                 {
                     // The result for this code is "GLOBAL". CheckValidValue does not accept that

@@ -140,8 +140,7 @@ namespace SecuritySQLSentryCommon
             /// </summary>
             public static string TranslateBracketsOut(string argStringIn)
             {
-                string intString = argStringIn.Replace("@%", "{");
-                return intString.Replace("@&", "}");
+                return argStringIn.Replace("@%", "{").Replace("@&", "}");
             }
             /// <summary>
             /// Restores escaped brackets, then replaces each "{X:display}" token with its display
