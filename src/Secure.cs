@@ -474,7 +474,7 @@ namespace SecuritySQLSentryCommon
             private string comment;
             private bool isApproved;
             private DateTime creationDate;
-            private DateTime lasLoginDate;
+            private DateTime lastLoginDate;
             private DateTime lastActivityDate;
             private DateTime lastPasswordChangedDate;
             private bool isLockedOut;
@@ -552,11 +552,11 @@ namespace SecuritySQLSentryCommon
             {
                 get
                 {
-                    return this.lasLoginDate;
+                    return this.lastLoginDate;
                 }
                 set
                 {
-                    this.lasLoginDate = value;
+                    this.lastLoginDate = value;
                 }
             }
             public DateTime LastActivityDate
